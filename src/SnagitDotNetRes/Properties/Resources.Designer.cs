@@ -14,8 +14,7 @@ namespace SnagitDotNetRes.Properties {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("SnagitDotNetRes.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("SnagitDotNetRes.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
